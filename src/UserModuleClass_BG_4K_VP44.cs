@@ -486,7 +486,7 @@ namespace UserModule_BG_4K_VP44
                 ushort INDEX = 0;
 
                 CrestronString SOURCE;
-                SOURCE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
+                SOURCE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
 
                 CrestronString OUTPUTNAME;
                 OUTPUTNAME  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
