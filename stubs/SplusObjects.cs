@@ -100,11 +100,6 @@ namespace Crestron.Logos.SplusObjects
             text = value.Length > maxLength ? value.Substring( 0, maxLength ) : value;
         }
 
-        public static string operator +( CrestronString left, CrestronString right )
-        {
-            return left.text + right.text;
-        }
-
         public static implicit operator string( CrestronString value )
         {
             return value.text;
@@ -144,8 +139,7 @@ namespace Crestron.Logos.SplusObjects
     public class AnalogInput
     {
         public List<InputChangeHandlerWrapper> OnAnalogChange = new List<InputChangeHandlerWrapper>();
-        readonly uint position;
-        readonly uint arrayBase;
+        readonly int index;
 
         public AnalogInput( uint position, SplusObject owner ) : this( position, position, owner )
         {
@@ -156,8 +150,7 @@ namespace Crestron.Logos.SplusObjects
         /// </summary>
         public AnalogInput( uint position, uint arrayBase, SplusObject owner )
         {
-            this.position = position;
-            this.arrayBase = arrayBase;
+            index = (int)( position - arrayBase + 1 );
         }
 
         public ushort UshortValue { get; private set; }
@@ -169,7 +162,7 @@ namespace Crestron.Logos.SplusObjects
         {
             UshortValue = value;
             foreach( InputChangeHandlerWrapper handler in OnAnalogChange )
-                handler.Invoke( new SignalEventArgs( (int)( position - arrayBase + 1 ) ) );
+                handler.Invoke( new SignalEventArgs( index ) );
         }
     }
 
