@@ -147,9 +147,9 @@ namespace UserModule_BG_4K_VP44
         private SplusNVRAM _SplusNVRAM;
 
         /// <summary>
-        /// Handles incoming data from the processor. It copies what is in RX_MATRIX and looks for
-        /// the first "Output" in it. From there it forwards up to 100 characters to TO_SIO, then
-        /// empties RX_MATRIX so the next reply is read on its own.
+        /// Handles incoming data from the processor. After two seconds it copies what is in
+        /// RX_MATRIX, empties RX_MATRIX so the next reply is read on its own, and looks for the
+        /// first "Output" in the copy. From there it forwards up to 100 characters to TO_SIO.
         /// </summary>
         object RX_MATRIX_OnChange_0 ( Object __EventInfo__ )
         {
@@ -158,7 +158,7 @@ namespace UserModule_BG_4K_VP44
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__eventInfo__);
                 // BUFFER is a local variable, so it starts empty on every call and only ever holds
-                // what RX_MATRIX contained when this call began.
+                // what RX_MATRIX contained after the two-second wait.
                 CrestronString BUFFER;
                 BUFFER  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 65534, this );
 
@@ -167,16 +167,20 @@ namespace UserModule_BG_4K_VP44
 
                 ushort POSITION = 0;
 
-                __context__.SourceCodeLine = 175;
-                // BUFFER is empty at this point, so this line copies the current contents of
-                // RX_MATRIX.
-                BUFFER  .UpdateValue ( BUFFER + RX_MATRIX  ) ;
                 __context__.SourceCodeLine = 176;
                 // Delay counts in hundredths of a second, so these two calls hold the handler for
-                // about two seconds in total before it searches.
+                // about two seconds in total, letting the rest of a reply arrive before the copy.
                 Functions.Delay (  (int) ( 100 ) ) ;
                 __context__.SourceCodeLine = 177;
                 Functions.Delay (  (int) ( 100 ) ) ;
+                __context__.SourceCodeLine = 175;
+                // BUFFER is empty at this point, so this line copies what RX_MATRIX has
+                // gathered, the whole reply included.
+                BUFFER  .UpdateValue ( BUFFER + RX_MATRIX  ) ;
+                __context__.SourceCodeLine = 183;
+                // Emptying the input buffer right after the copy keeps the next event from
+                // holding a reply that this one forwards, and loses nothing that arrives later.
+                Functions.ClearBuffer ( RX_MATRIX ) ;
                 __context__.SourceCodeLine = 178;
                 // Find returns the 1-based position of the first "Output", or 0 when the text is
                 // not there.
@@ -188,10 +192,6 @@ namespace UserModule_BG_4K_VP44
                 RESPONSE  .UpdateValue ( Functions.Mid ( BUFFER ,  (int) ( POSITION ) ,  (int) ( 100 ) )  ) ;
                 __context__.SourceCodeLine = 181;
                 TO_SIO  .UpdateValue ( RESPONSE  ) ;
-                __context__.SourceCodeLine = 183;
-                // Emptying the input buffer here keeps the next event from holding a reply that
-                // was already forwarded.
-                Functions.ClearBuffer ( RX_MATRIX ) ;
             }
             catch (Exception e) { ObjectCatchHandler(e); }
             finally { ObjectFinallyHandler(__eventInfo__); }

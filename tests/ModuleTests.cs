@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Crestron.Logos.SplusObjects;
 using UserModule_BG_4K_VP44;
 using Xunit;
@@ -142,6 +144,13 @@ namespace BG_4K_VP44.Tests
             Host host = new Host();
             Assert.Equal( "Output1 Input2", host.Serial( 0, "\r\nOK Output1 Input2" ) );
             Assert.Equal( "Output3 Input4", host.Serial( 0, "Output3 Input4" ) );
+
+            // The rest of a reply that arrives during the two-second wait is forwarded with its start.
+            Task first = Task.Run( () => host.Serial( 0, "OK Output5" ) );
+            Thread.Sleep( 500 );
+            host.Serial( 0, " Input6" );
+            first.Wait();
+            Assert.Equal( "Output5 Input6", host.ToSio[2] );
         }
 
         [Fact]
