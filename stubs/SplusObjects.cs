@@ -204,11 +204,8 @@ namespace Crestron.Logos.SplusObjects
             this.position = position;
         }
 
-        public string Value { get; private set; } = "";
-
         public void UpdateValue( string value )
         {
-            Value = value;
             Sent?.Invoke( position, value );
         }
     }
