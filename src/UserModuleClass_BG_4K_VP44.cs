@@ -170,9 +170,9 @@ namespace UserModule_BG_4K_VP44
                 __context__.SourceCodeLine = 176;
                 // Delay counts in hundredths of a second, so these two calls hold the handler for
                 // about two seconds in total, letting the rest of a reply arrive before the copy.
-                Functions.Delay (  (int) ( 100 ) ) ;
+                Functions.Delay ( 100 ) ;
                 __context__.SourceCodeLine = 177;
-                Functions.Delay (  (int) ( 100 ) ) ;
+                Functions.Delay ( 100 ) ;
                 __context__.SourceCodeLine = 175;
                 // BUFFER is empty at this point, so this line copies what RX_MATRIX has
                 // gathered, the whole reply included.
@@ -189,7 +189,7 @@ namespace UserModule_BG_4K_VP44
                 // This takes the text from the start of "Output" up to 100 characters on. For
                 // example, a match at position 5 in a 300-character buffer yields characters 5 to
                 // 104.
-                RESPONSE  .UpdateValue ( Functions.Mid ( BUFFER ,  (int) ( POSITION ) ,  (int) ( 100 ) )  ) ;
+                RESPONSE  .UpdateValue ( Functions.Mid ( BUFFER , POSITION , 100 )  ) ;
                 __context__.SourceCodeLine = 181;
                 TO_SIO  .UpdateValue ( RESPONSE  ) ;
             }
@@ -215,7 +215,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
 
                 __context__.SourceCodeLine = 195;
-                MakeString ( VALUE , "{0:d}", (ushort)CLEAR_PRESET_MODE  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", CLEAR_PRESET_MODE  .UshortValue) ;
                 __context__.SourceCodeLine = 196;
                 TX_MATRIX  .UpdateValue ( "#preset mode" + VALUE + " exe=0"  ) ;
             }
@@ -237,7 +237,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
 
                 __context__.SourceCodeLine = 206;
-                MakeString ( VALUE , "{0:d}", (ushort)STORE_PRESET_MODE  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", STORE_PRESET_MODE  .UshortValue) ;
                 __context__.SourceCodeLine = 207;
                 TX_MATRIX  .UpdateValue ( "#preset mode" + VALUE + " exe=1"  ) ;
             }
@@ -259,7 +259,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
 
                 __context__.SourceCodeLine = 216;
-                MakeString ( VALUE , "{0:d}", (ushort)RECALL_PRESET_MODE  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", RECALL_PRESET_MODE  .UshortValue) ;
                 __context__.SourceCodeLine = 217;
                 TX_MATRIX  .UpdateValue ( "#preset mode" + VALUE + " exe=2"  ) ;
             }
@@ -282,7 +282,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
 
                 __context__.SourceCodeLine = 226;
-                MakeString ( VALUE , "{0:d}", (ushort)CLEAR_PRESET_SCENE  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", CLEAR_PRESET_SCENE  .UshortValue) ;
                 __context__.SourceCodeLine = 227;
                 TX_MATRIX  .UpdateValue ( "#preset scene" + VALUE + " exe=0"  ) ;
             }
@@ -304,7 +304,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
 
                 __context__.SourceCodeLine = 238;
-                MakeString ( VALUE , "{0:d}", (ushort)STORE_PRESET_SCENE  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", STORE_PRESET_SCENE  .UshortValue) ;
                 __context__.SourceCodeLine = 239;
                 TX_MATRIX  .UpdateValue ( "#preset scene" + VALUE + " exe=1"  ) ;
             }
@@ -326,7 +326,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
 
                 __context__.SourceCodeLine = 250;
-                MakeString ( VALUE , "{0:d}", (ushort)RECALL_PRESET_SCENE  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", RECALL_PRESET_SCENE  .UshortValue) ;
                 __context__.SourceCodeLine = 251;
                 TX_MATRIX  .UpdateValue ( "#preset scene" + VALUE + " exe=2"  ) ;
             }
@@ -349,7 +349,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 260;
-                MakeString ( VALUE , "{0:d}", (ushort)VIDEO_FEED_OFF  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", VIDEO_FEED_OFF  .UshortValue) ;
                 __context__.SourceCodeLine = 261;
                 TX_MATRIX  .UpdateValue ( "#video_d out" + VALUE + " onoff=0"  ) ;
             }
@@ -372,7 +372,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 271;
-                MakeString ( VALUE , "{0:d}", (ushort)VIDEO_FEED_ON  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", VIDEO_FEED_ON  .UshortValue) ;
                 __context__.SourceCodeLine = 272;
                 TX_MATRIX  .UpdateValue ( "#video_d out" + VALUE + " onoff=1"  ) ;
             }
@@ -395,7 +395,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 288;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_HDMI_OFF  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_HDMI_OFF  .UshortValue) ;
                 __context__.SourceCodeLine = 289;
                 TX_MATRIX  .UpdateValue ( "#audio_d out" + VALUE + " hdmi_onoff=0"  ) ;
             }
@@ -418,7 +418,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 300;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_HDMI_ON  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_HDMI_ON  .UshortValue) ;
                 __context__.SourceCodeLine = 301;
                 TX_MATRIX  .UpdateValue ( "#audio_d out" + VALUE + " hdmi_onoff=1"  ) ;
             }
@@ -441,7 +441,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 315;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_EXTRACTION_OFF  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_EXTRACTION_OFF  .UshortValue) ;
                 __context__.SourceCodeLine = 316;
                 TX_MATRIX  .UpdateValue ( "#audio_d out" + VALUE + " dec_onoff=0"  ) ;
             }
@@ -464,7 +464,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 327;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_EXTRACTION_ON  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_EXTRACTION_ON  .UshortValue) ;
                 __context__.SourceCodeLine = 328;
                 TX_MATRIX  .UpdateValue ( "#audio_d out" + VALUE + " dec_onoff=1"  ) ;
             }
@@ -506,7 +506,7 @@ namespace UserModule_BG_4K_VP44
                 else
                     {
                     __context__.SourceCodeLine = 339;
-                    OUTPUTNAME  .UpdateValue ( Functions.ItoA (  (int) ( (INDEX - 1) ) )  ) ;
+                    OUTPUTNAME  .UpdateValue ( Functions.ItoA ( INDEX - 1 )  ) ;
                     }
 
                 __context__.SourceCodeLine = 340;
@@ -514,7 +514,7 @@ namespace UserModule_BG_4K_VP44
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( OUTPUT[ INDEX ] .UshortValue < 1 ))  ) )
                     {
                     __context__.SourceCodeLine = 340;
-                    SOURCE  .UpdateValue ( "0" + Functions.ItoA (  (int) ( OUTPUT[ INDEX ] .UshortValue ) )  ) ;
+                    SOURCE  .UpdateValue ( "0" + Functions.ItoA ( OUTPUT[ INDEX ] .UshortValue )  ) ;
                     }
                 else
                     {
@@ -530,7 +530,7 @@ namespace UserModule_BG_4K_VP44
                     else
                         {
                         __context__.SourceCodeLine = 342;
-                        SOURCE  .UpdateValue ( Functions.ItoA (  (int) ( OUTPUT[ INDEX ] .UshortValue ) )  ) ;
+                        SOURCE  .UpdateValue ( Functions.ItoA ( OUTPUT[ INDEX ] .UshortValue )  ) ;
                         }
                     }
 
@@ -559,7 +559,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 355;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_SOURCE_OUTPUT1  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_SOURCE_OUTPUT1  .UshortValue) ;
                 __context__.SourceCodeLine = 356;
                 TX_MATRIX  .UpdateValue ( "#audio_d out0 hdmi_source=" + VALUE  ) ;
             }
@@ -581,7 +581,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 367;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_SOURCE_OUTPUT2  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_SOURCE_OUTPUT2  .UshortValue) ;
                 __context__.SourceCodeLine = 368;
                 TX_MATRIX  .UpdateValue ( "#audio_d out1 hdmi_source=" + VALUE  ) ;
             }
@@ -603,7 +603,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 378;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_SOURCE_OUTPUT3  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_SOURCE_OUTPUT3  .UshortValue) ;
                 __context__.SourceCodeLine = 379;
                 TX_MATRIX  .UpdateValue ( "#audio_d out2 hdmi_source=" + VALUE  ) ;
             }
@@ -625,7 +625,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 391;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_SOURCE_OUTPUT4  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_SOURCE_OUTPUT4  .UshortValue) ;
                 __context__.SourceCodeLine = 392;
                 TX_MATRIX  .UpdateValue ( "#audio_d out3 hdmi_source=" + VALUE  ) ;
             }
@@ -647,7 +647,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 402;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_SOURCE_OUTPUT_ALL  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_SOURCE_OUTPUT_ALL  .UshortValue) ;
                 __context__.SourceCodeLine = 403;
                 TX_MATRIX  .UpdateValue ( "#audio_d out255 hdmi_source=" + VALUE  ) ;
             }
@@ -670,7 +670,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 418;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_EXTRACTION_SOURCE_OUTPUT1  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_EXTRACTION_SOURCE_OUTPUT1  .UshortValue) ;
                 __context__.SourceCodeLine = 419;
                 TX_MATRIX  .UpdateValue ( "#audio_d out0 dec_source=" + VALUE  ) ;
             }
@@ -692,7 +692,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 431;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_EXTRACTION_SOURCE_OUTPUT2  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_EXTRACTION_SOURCE_OUTPUT2  .UshortValue) ;
                 __context__.SourceCodeLine = 432;
                 TX_MATRIX  .UpdateValue ( "#audio_d out1 dec_source=" + VALUE  ) ;
             }
@@ -714,7 +714,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 443;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_EXTRACTION_SOURCE_OUTPUT3  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_EXTRACTION_SOURCE_OUTPUT3  .UshortValue) ;
                 __context__.SourceCodeLine = 444;
                 TX_MATRIX  .UpdateValue ( "#audio_d out2 dec_source=" + VALUE  ) ;
             }
@@ -736,7 +736,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 455;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_EXTRACTION_SOURCE_OUTPUT4  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_EXTRACTION_SOURCE_OUTPUT4  .UshortValue) ;
                 __context__.SourceCodeLine = 456;
                 TX_MATRIX  .UpdateValue ( "#audio_d out3 dec_source=" + VALUE  ) ;
             }
@@ -758,7 +758,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 466;
-                MakeString ( VALUE , "{0:d}", (ushort)AUDIO_EXTRACTION_SOURCE_OUTPUT_ALL  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", AUDIO_EXTRACTION_SOURCE_OUTPUT_ALL  .UshortValue) ;
                 __context__.SourceCodeLine = 467;
                 TX_MATRIX  .UpdateValue ( "#audio_d out255 dec_source=" + VALUE  ) ;
             }
@@ -782,7 +782,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 478;
-                MakeString ( VALUE , "{0:d}", (ushort)VIDEO_RESOLUTION_OUTPUT1  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", VIDEO_RESOLUTION_OUTPUT1  .UshortValue) ;
                 __context__.SourceCodeLine = 479;
                 TX_MATRIX  .UpdateValue ( "#video_d out0 resolution=" + VALUE  ) ;
             }
@@ -804,7 +804,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 489;
-                MakeString ( VALUE , "{0:d}", (ushort)VIDEO_RESOLUTION_OUTPUT2  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", VIDEO_RESOLUTION_OUTPUT2  .UshortValue) ;
                 __context__.SourceCodeLine = 490;
                 TX_MATRIX  .UpdateValue ( "#video_d out1 resolution=" + VALUE  ) ;
             }
@@ -826,7 +826,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 501;
-                MakeString ( VALUE , "{0:d}", (ushort)VIDEO_RESOLUTION_OUTPUT3  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", VIDEO_RESOLUTION_OUTPUT3  .UshortValue) ;
                 __context__.SourceCodeLine = 502;
                 TX_MATRIX  .UpdateValue ( "#video_d out2 resolution=" + VALUE  ) ;
             }
@@ -848,7 +848,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 511;
-                MakeString ( VALUE , "{0:d}", (ushort)VIDEO_RESOLUTION_OUTPUT4  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", VIDEO_RESOLUTION_OUTPUT4  .UshortValue) ;
                 __context__.SourceCodeLine = 512;
                 TX_MATRIX  .UpdateValue ( "#video_d out3 resolution=" + VALUE  ) ;
             }
@@ -870,7 +870,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1, this );
 
                 __context__.SourceCodeLine = 523;
-                MakeString ( VALUE , "{0:d}", (ushort)VIDEO_RESOLUTION_OUTPUT_ALL  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", VIDEO_RESOLUTION_OUTPUT_ALL  .UshortValue) ;
                 __context__.SourceCodeLine = 524;
                 TX_MATRIX  .UpdateValue ( "#video_d out255 resolution=" + VALUE  ) ;
             }
@@ -896,7 +896,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 536;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPX_OUTPUT1  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPX_OUTPUT1  .UshortValue) ;
                 __context__.SourceCodeLine = 537;
                 TX_MATRIX  .UpdateValue ( "#video_d out0 gap_x=" + VALUE  ) ;
             }
@@ -918,7 +918,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 546;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPX_OUTPUT2  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPX_OUTPUT2  .UshortValue) ;
                 __context__.SourceCodeLine = 547;
                 TX_MATRIX  .UpdateValue ( "#video_d out1 gap_x=" + VALUE  ) ;
             }
@@ -940,7 +940,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 556;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPX_OUTPUT3  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPX_OUTPUT3  .UshortValue) ;
                 __context__.SourceCodeLine = 557;
                 TX_MATRIX  .UpdateValue ( "#video_d out2 gap_x=" + VALUE  ) ;
             }
@@ -962,7 +962,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 566;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPX_OUTPUT4  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPX_OUTPUT4  .UshortValue) ;
                 __context__.SourceCodeLine = 567;
                 TX_MATRIX  .UpdateValue ( "#video_d out3 gap_x=" + VALUE  ) ;
             }
@@ -985,7 +985,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 576;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPX_OUTPUT_ALL  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPX_OUTPUT_ALL  .UshortValue) ;
                 __context__.SourceCodeLine = 577;
                 TX_MATRIX  .UpdateValue ( "#video_d out255 gap_x=" + VALUE  ) ;
             }
@@ -1008,7 +1008,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 586;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPY_OUTPUT1  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPY_OUTPUT1  .UshortValue) ;
                 __context__.SourceCodeLine = 587;
                 TX_MATRIX  .UpdateValue ( "#video_d out0 gap_y=" + VALUE  ) ;
             }
@@ -1030,7 +1030,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 596;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPY_OUTPUT2  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPY_OUTPUT2  .UshortValue) ;
                 __context__.SourceCodeLine = 597;
                 TX_MATRIX  .UpdateValue ( "#video_d out1 gap_y=" + VALUE  ) ;
             }
@@ -1052,7 +1052,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 606;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPY_OUTPUT3  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPY_OUTPUT3  .UshortValue) ;
                 __context__.SourceCodeLine = 607;
                 TX_MATRIX  .UpdateValue ( "#video_d out2 gap_y=" + VALUE  ) ;
             }
@@ -1074,7 +1074,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 616;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPY_OUTPUT4  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPY_OUTPUT4  .UshortValue) ;
                 __context__.SourceCodeLine = 617;
                 TX_MATRIX  .UpdateValue ( "#video_d out3 gap_y=" + VALUE  ) ;
             }
@@ -1096,7 +1096,7 @@ namespace UserModule_BG_4K_VP44
                 VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
 
                 __context__.SourceCodeLine = 626;
-                MakeString ( VALUE , "{0:d}", (ushort)GAPY_OUTPUT_ALL  .UshortValue) ;
+                MakeString ( VALUE , "{0:d}", GAPY_OUTPUT_ALL  .UshortValue) ;
                 __context__.SourceCodeLine = 627;
                 TX_MATRIX  .UpdateValue ( "#video_d out255 gap_y=" + VALUE  ) ;
             }
